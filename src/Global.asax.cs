@@ -5,6 +5,8 @@ namespace Ch10_AddOptionControls {
     using System.Web.SessionState;
     
     public partial class Global : System.Web.HttpApplication {
+        private System.ComponentModel.IContainer components;
+        
         /// <summary>
         /// Builds the components container once per application instance, before ASP.NET raises any
         /// event on it.

@@ -22,6 +22,13 @@ namespace Ch10_AddOptionControls {
             InitializeComponent();
         }
         
+        private System.Web.UI.WebControls.CheckBox _CheckBox1;
+        private System.Web.UI.WebControls.CheckBox _CheckBox2;
+        private System.Web.UI.WebControls.CheckBox _CheckBox3;
+        private System.Web.UI.WebControls.RadioButton _RadioButton1;
+        private System.Web.UI.WebControls.RadioButton _RadioButton2;
+        private System.Web.UI.WebControls.RadioButton _RadioButton3;
+        
         protected virtual System.Web.UI.WebControls.CheckBox CheckBox1 {
             get {
                 return _CheckBox1;
