@@ -47,12 +47,19 @@ namespace Ch10_AddOptionControls {
             }
         }
         
-        /// <summary>
-        /// Exposes only a getter, so this control cannot be replaced through the property.
-        /// </summary>
         protected virtual System.Web.UI.WebControls.CheckBox CheckBox2 {
             get {
                 return _CheckBox2;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set {
+                if ((_CheckBox2 != null)) {
+                    _CheckBox2.CheckedChanged -= new EventHandler(this.CheckBox2_CheckedChanged);
+                }
+                _CheckBox2 = value;
+                if ((_CheckBox2 != null)) {
+                    _CheckBox2.CheckedChanged += new EventHandler(this.CheckBox2_CheckedChanged);
+                }
             }
         }
         

@@ -1,5 +1,6 @@
 // Talks HTTP to the site that ./test starts, as a browser does.
 namespace Ch10_AddOptionControls.Tests {
+    using System.Collections.Generic;
     using System.Net.Http;
     using System.Threading.Tasks;
     using System.Text.RegularExpressions;
@@ -12,6 +13,10 @@ namespace Ch10_AddOptionControls.Tests {
 
         private static string Input(string html, string id) {
             return Regex.Match(html, "<input id=\"" + id + "\"[^>]*>").Value;
+        }
+
+        private static string Hidden(string html, string name) {
+            return Regex.Match(html, "name=\"" + name + "\" id=\"" + name + "\" value=\"([^\"]*)\"").Groups[1].Value;
         }
 
         private static void AssertChecked(string html, params string[] ids) {
@@ -31,6 +36,23 @@ namespace Ch10_AddOptionControls.Tests {
                 Assert.Contains("type=\"radio\" name=\"Options\"", Input(html, "RadioButton" + i));
             }
             AssertChecked(html);
+        }
+
+        [Fact]
+        public async Task ClickOnCheckBox2PostsBackWithTheStateTheUserLeft() {
+            string html = await Client.GetStringAsync(Url);
+            var form = new FormUrlEncodedContent(new Dictionary<string, string> {
+                { "__EVENTTARGET", "CheckBox2" },
+                { "__EVENTARGUMENT", "" },
+                { "__VIEWSTATE", Hidden(html, "__VIEWSTATE") },
+                { "__EVENTVALIDATION", Hidden(html, "__EVENTVALIDATION") },
+                { "CheckBox2", "on" },
+                { "CheckBox3", "on" },
+                { "Options", "RadioButton2" },
+            });
+            HttpResponseMessage response = await Client.PostAsync(Url, form);
+            Assert.True(response.IsSuccessStatusCode);
+            AssertChecked(await response.Content.ReadAsStringAsync(), "CheckBox2", "CheckBox3", "RadioButton2");
         }
     }
 }
